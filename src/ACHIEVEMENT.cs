@@ -1,0 +1,37 @@
+/// <summary>
+/// Values follow declaration order, so BOSS1 is 18 and reordering shifts every later value.
+/// </summary>
+public enum ACHIEVEMENT
+{
+	TRAINING_COMPLETE,
+	LEVEL_UP,
+	BOOK_WORM,
+	LOCKSMITH,
+	CAT_LIKE_REFLEXES,
+	
+	BOUGHT_WEAPON,
+	BOUGHT_ARMOR,
+	BOUGHT_POTION,
+	BOUGHT_TRINKET,
+	
+	THE_HOARDER,
+	BIG_SPENDER,
+	
+	HOLY_HANDS,
+	CRATE_CRUSHER,
+	DEATH_BRINGER,
+	
+	FINDERS_KEEPERS,
+	THE_COLLECTOR,
+	WANTED_DEAD_NOT_ALIVE,
+	BOUNTY_HUNTER,
+	
+	// Boss Levels
+	BOSS1,
+	BOSS2,
+	BOSS3,
+	BOSS4,
+	BOSS5,
+	
+	LEGENDARY_HERO
+};
