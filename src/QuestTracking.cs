@@ -84,5 +84,5 @@ public enum QuestTracking
 	TOXIC_TOADS,
 	BONE_COLLECTORS,
 	
-	TOMBS_SMASHED = 62,
+	TOMBS_SMASHED = 69,
 }

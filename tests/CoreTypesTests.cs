@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -51,6 +53,7 @@ public class CoreTypesTests
 		Assert.Equal(18, (int)ACHIEVEMENT.BOSS1);
 		Assert.Equal(21, (int)QuestTracking.VASES_SMASHED);
 		Assert.Equal(22, (int)QuestTracking.BEHOLDERS);
+		Assert.Equal(Enum.GetNames(typeof(QuestTracking)).Length, Enum.GetValues(typeof(QuestTracking)).Cast<int>().Distinct().Count());
 		Assert.Equal(HeroClass.Barbarian, default(HeroClass));
 		Assert.Equal(ShopPage.MAIN, default(ShopPage));
 		Assert.Equal(RoomType.Normal, default(RoomType));
