@@ -18,13 +18,13 @@ public class ShopDetails : MonoBehaviour
 	public tk2dTextMesh txtUnlockLevel;
 	public tk2dTextMesh txtUnlockCurrentLevel;
 
-	public void SetPanel(int i)
+	public void SetPanel(int tier)
 	{
-		if (i == 2)// tier 3
+		if (tier == 2)// tier 3
 		{
 			bkg.SetSprite("shop_items_details_bkg3");
 		}
-		else if (i == 1)
+		else if (tier == 1)
 		{
 			bkg.SetSprite("shop_items_details_bkg2");
 		}
@@ -137,9 +137,9 @@ public class ShopDetails : MonoBehaviour
 		}
 	}
 
-	public string GetSpecialText(int iNum, HeroClass playerType)
+	public string GetSpecialText(int weaponIndex, HeroClass playerType)
 	{
-		string sTemp = string.Empty;
+		string specialText = string.Empty;
 		int bonusDmg = 0;
 
 		// Any class other than Mage or Rogue keeps the barbarian table.
@@ -153,33 +153,33 @@ public class ShopDetails : MonoBehaviour
 						
 		// Column 10 picks the effect and column 11 its strength, shown times five, so a strength
 		// of "4" reads as 20 DMG. A non-numeric strength makes Convert.ToInt32 throw.
-		if (weaponStat[iNum, 10] == "1")
+		if (weaponStat[weaponIndex, 10] == "1")
 		{
-			bonusDmg = Convert.ToInt32(weaponStat[iNum, 11]) * 5;
-			sTemp += "WOUNDS DEALING " + bonusDmg.ToString() + " DMG OVER TIME. ";
+			bonusDmg = Convert.ToInt32(weaponStat[weaponIndex, 11]) * 5;
+			specialText += "WOUNDS DEALING " + bonusDmg.ToString() + " DMG OVER TIME. ";
 		}
-		else if (weaponStat[iNum, 10] == "2")
+		else if (weaponStat[weaponIndex, 10] == "2")
 		{
-			bonusDmg = Convert.ToInt32(weaponStat[iNum, 11]) * 5;
-			sTemp += "POISON DEALS " + bonusDmg.ToString() + " DMG OVER TIME. ";
+			bonusDmg = Convert.ToInt32(weaponStat[weaponIndex, 11]) * 5;
+			specialText += "POISON DEALS " + bonusDmg.ToString() + " DMG OVER TIME. ";
 		}
-		else if (weaponStat[iNum, 10] == "3")
+		else if (weaponStat[weaponIndex, 10] == "3")
 		{
-			bonusDmg = Convert.ToInt32(weaponStat[iNum, 11]) * 5;
-			sTemp += "BURNS DEALING " + bonusDmg.ToString() + " DMG OVER TIME. ";
+			bonusDmg = Convert.ToInt32(weaponStat[weaponIndex, 11]) * 5;
+			specialText += "BURNS DEALING " + bonusDmg.ToString() + " DMG OVER TIME. ";
 		}
-		else if (weaponStat[iNum, 10] == "4")
+		else if (weaponStat[weaponIndex, 10] == "4")
 		{
-			sTemp += "FREEZE ENEMY. ";
+			specialText += "FREEZE ENEMY. ";
 		}
 
 		// Shot count is appended after any effect text, so one string can hold both.
-		if (weaponStat[iNum, 9] == "2")
-			sTemp += "2X SHOT.";
-		else if (weaponStat[iNum, 9] == "3")
-			sTemp += "3X SHOT.";
+		if (weaponStat[weaponIndex, 9] == "2")
+			specialText += "2X SHOT.";
+		else if (weaponStat[weaponIndex, 9] == "3")
+			specialText += "3X SHOT.";
 
 		// No effect and a single shot leave the text empty, shown as NONE.
-		return sTemp != string.Empty ? sTemp : "NONE";
+		return specialText != string.Empty ? specialText : "NONE";
 	}
 }
